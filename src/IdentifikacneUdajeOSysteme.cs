@@ -8,6 +8,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class IdentifikacneUdajeOSysteme : ValidationSectionBase
     {
+        private string _ZnackaSystemu;
+        private string _TypSystemuKomponentu;
+        private string _ObchodnyNazovSystemu;
         /// <summary>
         /// Pass-through strings. Brand, type and trade name are each stored as given, with no
         /// checks between them.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class PrvaSekcia : ValidationSectionBase
     {
+        private string _ZiadostOUdelenieHomologizacieTypuSystemu;
         /// <summary>
         /// Plain pass-through to the backing field. The setter stores the value unchanged, so null,
         /// empty or untrimmed text reaches validation exactly as given.

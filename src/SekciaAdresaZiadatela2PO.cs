@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaAdresaZiadatela2PO : ValidationSectionBase
     {
+        private string _Ulica2PO;
+        private string _Stat2PO;
+        private string _PSC2PO;
+        private string _Okres2PO;
+        private string _Obec2PO;
+        private List<SekciaCislo2PO> _SekciaCislo2PO;
         /// <summary>
         /// Street of the second company address. Like every property here it only stores the value,
         /// and validation happens elsewhere on the stored text.

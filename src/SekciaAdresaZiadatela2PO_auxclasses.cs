@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaAdresaZiadatela2PO
     {
+        private string _Stat2POItemName;
+        private string _Okres2PONonCodeList;
+        private string _Okres2POItemName;
+        private string _Obec2PONonCodeList;
+        private string _Obec2POItemName;
+        private string _Kraj2PO;
+        private string _Kraj2PONonCodeList;
+        private string _Kraj2POItemName;
         /// <summary>
         /// Independent string stored beside Stat2PO. Nothing here keeps the two consistent.
         /// </summary>

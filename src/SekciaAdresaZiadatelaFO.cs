@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaAdresaZiadatelaFO : ValidationSectionBase
     {
+        private string _UlicaFO;
+        private string _PSCFO;
+        private string _StatFO;
+        private string _OkresFO;
+        private string _ObecFO;
+        private List<SekciaCisloFO> _SekciaCisloFO;
         /// <summary>
         /// Street of the natural-person address. Like every property here it only stores the value,
         /// and validation happens elsewhere on the stored text.

@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaAdresaZiadatelaFO
     {
+        private string _StatFOItemName;
+        private string _OkresFONonCodeList;
+        private string _OkresFOItemName;
+        private string _ObecFONonCodeList;
+        private string _ObecFOItemName;
+        private string _KrajFO;
+        private string _KrajFONonCodeList;
+        private string _KrajFOItemName;
         /// <summary>
         /// Independent string stored beside StatFO. Nothing here keeps the two consistent.
         /// </summary>

@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaAdresaZiadatelaPO : ValidationSectionBase
     {
+        private string _UlicaPO;
+        private string _PSCPO;
+        private string _StatPO;
+        private string _OkresPO;
+        private string _ObecPO;
+        private List<SekciaCisloPO> _SekciaCisloPO;
         /// <summary>
         /// Street of the company address. Like every property here it only stores the value, and
         /// validation happens elsewhere on the stored text.

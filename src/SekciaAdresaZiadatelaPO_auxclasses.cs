@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaAdresaZiadatelaPO
     {
+        private string _StatPOItemName;
+        private string _OkresPONonCodeList;
+        private string _OkresPOItemName;
+        private string _ObecPONonCodeList;
+        private string _ObecPOItemName;
+        private string _KrajPO;
+        private string _KrajPONonCodeList;
+        private string _KrajPOItemName;
         /// <summary>
         /// Independent string stored beside StatPO. Nothing here keeps the two consistent.
         /// </summary>

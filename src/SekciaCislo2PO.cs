@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaCislo2PO : ValidationSectionBase
     {
+        private string _SupCis2PO;
+        private string _lbl_lomka2PO;
+        private string _OrientacneCislo2PO;
+        private string _lbl_Cislo2PO;
         /// <summary>
         /// House-number parts are kept as strings, so values such as "12A" are stored without
         /// conversion.

@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaCisloFO : ValidationSectionBase
     {
+        private string _SupCisloFO;
+        private string _lbl_lomka1;
+        private string _OrientCisloFO;
+        private string _lbl_CisloFO;
         /// <summary>
         /// House-number parts are kept as strings, so values such as "12A" are stored without
         /// conversion.

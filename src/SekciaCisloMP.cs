@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaCisloMP : ValidationSectionBase
     {
+        private string _SupCisloMP;
+        private string _lbl_lomkaMP;
+        private string _OrientCisloMP;
+        private string _lbl_CisloMP;
         /// <summary>
         /// House-number parts are kept as strings, so values such as "12A" are stored without
         /// conversion.

@@ -8,6 +8,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaCisloPO : ValidationSectionBase
     {
+        private string _SupCisloPO;
+        private string _lbl_lomka1PO;
+        private string _OrientCisloPO;
+        private string _lbl_CisloPO;
         /// <summary>
         /// House-number parts are kept as strings, so values such as "12A" are stored without
         /// conversion.

@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaEmailWebPO : ValidationSectionBase
     {
+        private string _EmailPO;
+        private string _WebPO;
         /// <summary>
         /// Email and web address are separate strings, and both are stored with no format check in
         /// this class.

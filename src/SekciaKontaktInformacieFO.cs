@@ -9,6 +9,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaKontaktInformacieFO : ValidationSectionBase
     {
+        private List<SekciaTelefonFO> _SekciaTelefonFO;
+        private List<SekciaEmialWebFO> _SekciaEmialWebFO;
         /// <summary>
         /// Both contact lists may be null or empty. Each entry of a list is its own section object.
         /// </summary>

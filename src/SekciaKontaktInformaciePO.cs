@@ -9,6 +9,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaKontaktInformaciePO : ValidationSectionBase
     {
+        private List<SekciaTelefonPO> _SekciaTelefonPO;
+        private List<SekciaEmailWebPO> _SekciaEmailWebPO;
         /// <summary>
         /// Both contact lists may be null or empty. Each entry of a list is its own section object.
         /// </summary>

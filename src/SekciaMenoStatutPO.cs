@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaMenoStatutPO : ValidationSectionBase
     {
+        private string _MenoStatutPO;
         /// <summary>
         /// Pass-through to the backing field; null or empty values are stored as given.
         /// </summary>

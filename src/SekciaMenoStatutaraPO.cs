@@ -9,6 +9,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaMenoStatutaraPO : ValidationSectionBase
     {
+        private List<SekciaMenoStatutPO> _SekciaMenoStatutPO;
+        private List<SekciaTitulPredStatutPO> _SekciaTitulPredStatutPO;
+        private List<SekciaPriezviskoStatutPO> _SekciaPriezviskoStatutPO;
+        private List<SekciaTitulZaStatutPO> _SekciaTitulZaStatutPO;
         /// <summary>
         /// Each name part of the statutory representative is its own list. The lists are not kept
         /// the same length, so an index in one list does not necessarily match the same index in

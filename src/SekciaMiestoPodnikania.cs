@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaMiestoPodnikania : ValidationSectionBase
     {
+        private string _UlicaMP;
+        private string _PSCMP;
+        private string _StatMP;
+        private string _OkresMP;
+        private string _ObecMP;
+        private List<SekciaCisloMP> _SekciaCisloMP;
         /// <summary>
         /// Street of the business premises. Like every property here it only stores the value, and
         /// validation happens elsewhere on the stored text.

@@ -8,6 +8,14 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaMiestoPodnikania
     {
+        private string _StatMPItemName;
+        private string _OkresMPNonCodeList;
+        private string _OkresMPItemName;
+        private string _ObecMPNonCodeList;
+        private string _ObecMPItemName;
+        private string _KrajMP;
+        private string _KrajMPNonCodeList;
+        private string _KrajMPItemName;
         /// <summary>
         /// Independent string stored beside StatMP. Nothing here keeps the two consistent.
         /// </summary>

@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaPom : ValidationSectionBase
     {
+        private string _MiestoNarodeniaFO;
+        private List<SekciaPriezviskoFO> _SekciaPriezviskoFO;
+        private List<SekciaTitulZaFO> _SekciaTitulZaFO;
+        private string _DatumNarodeniaFO;
+        private List<SekciaMenoFO> _SekciaMenoFO;
+        private List<SekciaTitulPredFO> _SekciaTitulPredFO;
         /// <summary>
         /// Kept apart from the NonCodeList and ItemName variants in the other part of this class.
         /// None of the three is derived from another.

@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaPom
     {
+        private string _MiestoNarodeniaFONonCodeList;
+        private string _MiestoNarodeniaFOItemName;
         /// <summary>
         /// Parallel to MiestoNarodeniaFO, with its own backing field. Setting one leaves the other
         /// unchanged.

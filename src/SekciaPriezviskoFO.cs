@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaPriezviskoFO : ValidationSectionBase
     {
+        private string _PriezviskoFO;
         /// <summary>
         /// Pass-through property. An empty or null surname is stored as given.
         /// </summary>

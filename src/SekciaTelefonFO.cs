@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTelefonFO : ValidationSectionBase
     {
+        private string _TypTelefonuFO;
+        private string _CisloTelFO;
         /// <summary>
         /// Phone type and number are stored independently. The setters place no requirement on one
         /// when the other is set.

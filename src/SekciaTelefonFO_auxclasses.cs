@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTelefonFO
     {
+        private string _TypTelefonuFOItemName;
         /// <summary>
         /// Separate from TypTelefonuFO. Nothing here keeps the two in step.
         /// </summary>

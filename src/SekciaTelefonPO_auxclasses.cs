@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTelefonPO
     {
+        private string _TypTelefonuPOItemName;
         /// <summary>
         /// Separate from TypTelefonuPO. Nothing here keeps the two in step.
         /// </summary>

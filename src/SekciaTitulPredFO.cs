@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulPredFO : ValidationSectionBase
     {
+        private string _titulPredFO;
         /// <summary>
         /// Stored as given, with no check. titulPredFOItemName is separate and is not updated from
         /// this value.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulPredFO
     {
+        private string _titulPredFOItemName;
         /// <summary>
         /// Independent of titulPredFO. Both properties can hold values that disagree with each
         /// other.

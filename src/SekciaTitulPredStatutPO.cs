@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulPredStatutPO : ValidationSectionBase
     {
+        private string _titulPredStatutPO;
         /// <summary>
         /// Stored as given, with no check. titulPredStatutPOItemName is separate and is not updated
         /// from this value.

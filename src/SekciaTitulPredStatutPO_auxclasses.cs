@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulPredStatutPO
     {
+        private string _titulPredStatutPOItemName;
         /// <summary>
         /// Independent of titulPredStatutPO. Both properties can hold values that disagree with
         /// each other.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulZaFO : ValidationSectionBase
     {
+        private string _titulZaFO;
         /// <summary>
         /// Stored as given, with no check. titulZaFOItemName is separate and is not updated from
         /// this value.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulZaFO
     {
+        private string _titulZaFOItemName;
         /// <summary>
         /// Independent of titulZaFO. Both properties can hold values that disagree with each other.
         /// </summary>

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulZaStatutPO : ValidationSectionBase
     {
+        private string _titulZaStatutPO;
         /// <summary>
         /// Stored as given, with no check. titulZaStatutPOItemName is separate and is not updated
         /// from this value.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaTitulZaStatutPO
     {
+        private string _titulZaStatutPOItemName;
         /// <summary>
         /// Independent of titulZaStatutPO. Both properties can hold values that disagree with each
         /// other.

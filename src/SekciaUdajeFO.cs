@@ -9,6 +9,9 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaUdajeFO : ValidationSectionBase
     {
+        private string _ObchodneMeno;
+        private List<SekciaPom> _SekciaPom;
+        private string _ICOFO;
         /// <summary>
         /// Stored on the same object as the SekciaPom list, and neither value constrains the other
         /// here.

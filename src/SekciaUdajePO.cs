@@ -8,6 +8,8 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaUdajePO : ValidationSectionBase
     {
+        private string _ObchodnyNazovPO;
+        private string _ICOPO;
         /// <summary>
         /// Pass-through, with no check. Null and empty values are stored as given.
         /// </summary>

@@ -9,6 +9,10 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaZiadatelFO : ValidationSectionBase
     {
+        private List<SekciaAdresaZiadatelaFO> _SekciaAdresaZiadatelaFO;
+        private List<SekciaUdajeFO> _SekciaUdajeFO;
+        private List<SekciaMiestoPodnikania> _SekciaMiestoPodnikania;
+        private List<SekciaKontaktInformacieFO> _SekciaKontaktInformacieFO;
         /// <summary>
         /// All sub-sections are lists with no enforced count. A null list and an empty list are
         /// both accepted by the setters, so readers must handle both.

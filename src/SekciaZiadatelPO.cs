@@ -9,6 +9,11 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class SekciaZiadatelPO : ValidationSectionBase
     {
+        private List<SekciaUdajePO> _SekciaUdajePO;
+        private List<SekciaAdresaZiadatelaPO> _SekciaAdresaZiadatelaPO;
+        private List<SekciaAdresaZiadatela2PO> _SekciaAdresaZiadatela2PO;
+        private List<SekciaMenoStatutaraPO> _SekciaMenoStatutaraPO;
+        private List<SekciaKontaktInformaciePO> _SekciaKontaktInformaciePO;
         /// <summary>
         /// All sub-sections are lists with no enforced count. A null list and an empty list are
         /// both accepted by the setters, so readers must handle both.

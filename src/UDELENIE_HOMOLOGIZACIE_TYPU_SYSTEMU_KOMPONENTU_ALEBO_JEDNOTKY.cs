@@ -9,6 +9,12 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class UDELENIE_HOMOLOGIZACIE_TYPU_SYSTEMU_KOMPONENTU_ALEBO_JEDNOTKY : ValidationSectionBase
     {
+        private List<PrvaSekcia> _PrvaSekcia;
+        private List<sekciaZiadatel> _sekciaZiadatel;
+        private List<SekciaZiadatelFO> _SekciaZiadatelFO;
+        private List<SekciaZiadatelPO> _SekciaZiadatelPO;
+        private List<IdentifikacneUdajeOSysteme> _IdentifikacneUdajeOSysteme;
+        private List<VyhlasenieZiadatela> _VyhlasenieZiadatela;
         /// <summary>
         /// Root section of the form. Every part is a list with no enforced count, and a null or
         /// empty list is accepted by each setter.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class VyhlasenieZiadatela : ValidationSectionBase
     {
+        private string _Vyhlasenie;
         /// <summary>
         /// The declaration is kept as a plain string. Nothing here requires it to be set.
         /// </summary>

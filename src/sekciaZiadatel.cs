@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class sekciaZiadatel : ValidationSectionBase
     {
+        private string _Ziadatel;
         /// <summary>
         /// Pass-through property with no checks. Whatever is assigned, including null, is what the
         /// validators of this section read back.

@@ -8,6 +8,7 @@ namespace renbeZo.ValidationTypes.FormVersion.v172
 {
     public partial class sekciaZiadatel
     {
+        private string _ZiadatelItemName;
         /// <summary>
         /// Companion to Ziadatel, kept in its own backing field. Setting one never updates the
         /// other, so callers must keep both in step.
