@@ -5,7 +5,6 @@ using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
 using System.Xml.Serialization;
-using renbeZo.ValidationTypes.FormVersion.v172;
 using Xunit;
 
 
